@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="Interview.asmx.cs" Class="LanlaVex.Interview" %>
