@@ -16,9 +16,16 @@ namespace LanlaVex
         {
             Interview oIntrw = new Interview();
             // The service class is called in-process here, not over SOAP. Non-numeric or empty
-            // input throws FormatException.
-            int iNum = oIntrw.Fibonacci(Convert.ToInt32(txtInput.Text.Trim()));
-            lblOutput.Text = "Value is : " + iNum.ToString();
+            // input, or one too large, shows the error's message.
+            try
+            {
+                int iNum = oIntrw.Fibonacci(Convert.ToInt32(txtInput.Text.Trim()));
+                lblOutput.Text = "Value is : " + iNum.ToString();
+            }
+            catch(Exception ex) when (ex is FormatException || ex is OverflowException)
+            {
+                lblOutput.Text = ex.Message;
+            }
         }
     }
 }
